@@ -27,4 +27,14 @@ namespace Alpha.TalkGuard.Model.Models
         [Required]
         public List<GroupKeyRotationDetail> UserKeys { get; set; }
     }
+
+    /// <summary>
+    /// The new group key wrapped for one member.
+    /// </summary>
+    public class GroupKeyRotationDetail
+    {
+        public string UserName { get; set; }
+
+        public string EncryptedKey { get; set; }
+    }
 }

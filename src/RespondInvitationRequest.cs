@@ -1,3 +1,5 @@
+using Alpha.TalkGuard.Model.Enums;
+
 namespace Alpha.TalkGuard.Model.Models
 {
     /// <summary>

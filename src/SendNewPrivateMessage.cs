@@ -52,4 +52,14 @@ namespace Alpha.TalkGuard.Model.Models
 
 
     }
+
+    /// <summary>
+    /// The place that a location message points at.
+    /// </summary>
+    public class SendNewPrivateMessageLocationInfo
+    {
+        public double Latitude { get; set; }
+
+        public double Longitude { get; set; }
+    }
 }

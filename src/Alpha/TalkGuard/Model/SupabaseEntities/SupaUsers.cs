@@ -1,6 +1,5 @@
 using Supabase.Postgrest.Attributes;
 using Supabase.Postgrest.Models;
-using Table = Supabase.Postgrest.Attributes.TableAttribute;
 
 namespace Alpha.TalkGuard.Model.SupabaseEntities
 {

@@ -1,0 +1,12 @@
+namespace Alpha.TalkGuard.Model.Enums
+{
+    /// <summary>
+    /// What a message carries: text, files or a location.
+    /// </summary>
+    public enum EMessageType
+    {
+        Text,
+        File,
+        Location
+    }
+}
