@@ -6,7 +6,7 @@ using Xunit;
 namespace Alpha.TalkGuard.Model.Tests
 {
     /// <summary>
-    /// J1: a client's JSON body becomes its request model.
+    /// A client's JSON body becomes its request model.
     /// </summary>
     public class BindRequestTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Alpha.TalkGuard.Model.Tests
 {
     /// <summary>
-    /// J2: a bound request is validated with DataAnnotations over all its properties.
+    /// A bound request is validated with DataAnnotations over all its properties.
     /// </summary>
     public class ValidateRequestTests
     {

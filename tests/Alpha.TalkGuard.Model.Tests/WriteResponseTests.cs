@@ -6,7 +6,7 @@ using Xunit;
 namespace Alpha.TalkGuard.Model.Tests
 {
     /// <summary>
-    /// J3: a response model is written as JSON.
+    /// A response model is written as JSON.
     /// </summary>
     public class WriteResponseTests
     {
